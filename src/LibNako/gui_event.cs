@@ -14,24 +14,21 @@ internal class guievent:IDisposable
     public System.String eventName;
     public guievent(System.Windows.FrameworkElement obj): base()
     {
-        guievent self = this;
         eventName = null;
         eventType = null;
-        self.obj = obj;
+        this.obj = obj;
     }
     public guievent(): base()
     {
-        guievent self = this;
         eventType = null;
         obj = null;
         eventName = null;
     }
     private void _clean()
     {
-        guievent self = this;
-        if (self.obj != null)
+        if (obj != null)
         {
-            self.obj = null;
+            obj = null;
         }
     }
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
