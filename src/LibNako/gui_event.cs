@@ -31,7 +31,7 @@ internal class guievent:IDisposable
             obj = null;
         }
     }
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    protected virtual void Dispose(bool disposing)
     {
         if (disposing)
         {
